@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 
 
@@ -6,9 +7,9 @@ namespace GammaColorTool
     /// <summary>
     /// Without an access modifier this class is internal, visible only inside this assembly.
     /// </summary>
-    class ColorSchemeClass
+    class colorSchemeWindow
     {
-       
+        public static Color color1, color2, color3, color4;
     }
 
  
