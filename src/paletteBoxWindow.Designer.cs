@@ -1035,30 +1035,39 @@ namespace GammaColorTool
                     case "color1":
 
                         colorReplaceWith3(Convert.ToInt32(values[1]), Convert.ToInt32(values[2]), Convert.ToInt32(values[3]), 255, pictureBox1);
+                        color1 = Color.FromArgb(255, Convert.ToInt32(values[1]), Convert.ToInt32(values[2]), Convert.ToInt32(values[3]));
                         break;
                     case "color2":
                         colorReplaceWith3(Convert.ToInt32(values[1]), Convert.ToInt32(values[2]), Convert.ToInt32(values[3]), 255, pictureBox2);
+                        color2 = Color.FromArgb(255, Convert.ToInt32(values[1]), Convert.ToInt32(values[2]), Convert.ToInt32(values[3]));
                         break;
                     case "color3":
                         colorReplaceWith3(Convert.ToInt32(values[1]), Convert.ToInt32(values[2]), Convert.ToInt32(values[3]), 255, pictureBox3);
+                        color3 = Color.FromArgb(255, Convert.ToInt32(values[1]), Convert.ToInt32(values[2]), Convert.ToInt32(values[3]));
                         break;
                     case "color4":
                         colorReplaceWith3(Convert.ToInt32(values[1]), Convert.ToInt32(values[2]), Convert.ToInt32(values[3]), 255, pictureBox4);
+                        color4 = Color.FromArgb(255, Convert.ToInt32(values[1]), Convert.ToInt32(values[2]), Convert.ToInt32(values[3]));
                         break;
                     case "color5":
                         colorReplaceWith3(Convert.ToInt32(values[1]), Convert.ToInt32(values[2]), Convert.ToInt32(values[3]), 255, pictureBox5);
+                        color5 = Color.FromArgb(255, Convert.ToInt32(values[1]), Convert.ToInt32(values[2]), Convert.ToInt32(values[3]));
                         break;
                     case "color6":
                         colorReplaceWith3(Convert.ToInt32(values[1]), Convert.ToInt32(values[2]), Convert.ToInt32(values[3]), 255, pictureBox6);
+                        color6 = Color.FromArgb(255, Convert.ToInt32(values[1]), Convert.ToInt32(values[2]), Convert.ToInt32(values[3]));
                         break;
                     case "color7":
                         colorReplaceWith3(Convert.ToInt32(values[1]), Convert.ToInt32(values[2]), Convert.ToInt32(values[3]), 255, pictureBox7);
+                        color7 = Color.FromArgb(255, Convert.ToInt32(values[1]), Convert.ToInt32(values[2]), Convert.ToInt32(values[3]));
                         break;
                     case "color8":
                         colorReplaceWith3(Convert.ToInt32(values[1]), Convert.ToInt32(values[2]), Convert.ToInt32(values[3]), 255, pictureBox8);
+                        color8 = Color.FromArgb(255, Convert.ToInt32(values[1]), Convert.ToInt32(values[2]), Convert.ToInt32(values[3]));
                         break;
                     case "color9":
                         colorReplaceWith3(Convert.ToInt32(values[1]), Convert.ToInt32(values[2]), Convert.ToInt32(values[3]), 255, pictureBox9);
+                        color9 = Color.FromArgb(255, Convert.ToInt32(values[1]), Convert.ToInt32(values[2]), Convert.ToInt32(values[3]));
                         break;
                 }
             }

@@ -133,6 +133,19 @@ namespace GammaColorTool
         }
 
         [Test]
+        public void openedPaletteIsShownAndSavedAgain()
+        {
+            string[] colors = { "1 2 3", "250 128 0", "0 0 0", "255 255 255", "17 34 51", "90 90 90", "0 200 100", "128 0 255", "33 66 99" };
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "name skipped\r\n" + paletteText(colors));
+            OpenFileDialog dialog = member<OpenFileDialog>("openFileDialog1");
+            dialog.FileName = path;
+            raise(dialog, "OnFileOk", new CancelEventArgs());
+            Assert.AreEqual(colors, shown());
+            Assert.AreEqual(paletteText(colors), save());
+        }
+
+        [Test]
         public void slidersShowTheirValueOverHundred()
         {
             member<TrackBar>("satBar1").Value = 37;
