@@ -24,6 +24,10 @@ namespace GammaColorTool
             {
                 components.Dispose();
             }
+            if (disposing && (myBitmap != null))
+            {
+                myBitmap.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -641,6 +645,10 @@ namespace GammaColorTool
         public void callDesktop(MouseEventArgs e)
         {
 
+            if (myBitmap != null)
+            {
+                myBitmap.Dispose();
+            }
             myBitmap = GammColorTool.Win32APICall.GetDesktop();
             checkBoxDragSample.Checked = true;
             booleanLabel.Text = "true";
@@ -732,11 +740,18 @@ namespace GammaColorTool
             attributes1.SetColorMatrix(cMatrix2);
             gr1.DrawImage(bitmap1, new Rectangle(0, 0, bitmap1.Width, bitmap1.Height), 0, 0, bitmap1.Width, bitmap1.Height, GraphicsUnit.Pixel, attributes1);
             gr1.Dispose();
+            attributes1.Dispose();
+            bites.Dispose();
 
 
             try
             {
+                Image oldImage = pic.Image;
                 pic.Image = bitty101;
+                if (oldImage != null)
+                {
+                    oldImage.Dispose();
+                }
 
             }
             catch
@@ -1108,7 +1123,10 @@ namespace GammaColorTool
         private void saveAsCaptureToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            saveFileDialog2.ShowDialog();
+            if (saveFileDialog2.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             System.Drawing.Imaging.ImageFormat format;
 
             //png = 1, jpg = 2

@@ -86,6 +86,18 @@ namespace GammaColorTool
             return File.ReadAllText(path);
         }
 
+        // answers the next modal dialog once it is open
+        static void answerDialog(Action<Form> answer)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 };
+            timer.Tick += delegate
+            {
+                timer.Stop();
+                answer(Application.OpenForms.Cast<Form>().Last());
+            };
+            timer.Start();
+        }
+
         static MouseEventArgs press(int clicks)
         {
             return new MouseEventArgs(MouseButtons.Left, clicks, 50, 50, 0);
@@ -207,16 +219,12 @@ namespace GammaColorTool
             ColorDialog dialog = member<ColorDialog>("colorDialog1");
             Cursor.Position = box4.PointToScreen(new Point(50, 50));
             Color openedAt = Color.Empty;
-            System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 300 };
-            answer.Tick += delegate
+            answerDialog(open =>
             {
-                answer.Stop();
                 openedAt = dialog.Color;
                 dialog.Color = Color.FromArgb(0, 128, 255);
-                Form open = Application.OpenForms.Cast<Form>().Last();
                 open.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
-            };
-            answer.Start();
+            });
             raise(box4, "OnMouseDown", press(2));
             raise(box4, "OnDoubleClick", EventArgs.Empty);
             raise(box4, "OnMouseUp", press(2));
@@ -242,6 +250,19 @@ namespace GammaColorTool
             {
                 Assert.AreEqual(ImageFormat.Jpeg.Guid, picture.RawFormat.Guid);
             }
+        }
+
+        [Test]
+        public void saveAsImageCancelledWritesNothing()
+        {
+            bool cancelled = false;
+            answerDialog(open =>
+            {
+                cancelled = true;
+                open.CancelButton.PerformClick();
+            });
+            Assert.DoesNotThrow(() => click("saveAsCaptureToolStripMenuItem"));
+            Assert.IsTrue(cancelled);
         }
 
         [Test]
