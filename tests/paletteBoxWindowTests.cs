@@ -253,7 +253,7 @@ namespace GammaColorTool
         }
 
         [Test]
-        public void saveAsImageCancelledWritesNothing()
+        public void saveAsImageCancelledThrowsNothing()
         {
             bool cancelled = false;
             answerDialog(open =>
