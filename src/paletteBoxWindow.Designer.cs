@@ -707,47 +707,46 @@ namespace GammaColorTool
         {
 
             float maxVal = 255f;
-            float bstep = rd / maxVal * 2;
+            float rstep = rd / maxVal * 2;
             float gstep = grn / maxVal * 2;
-            float rstep = blu / maxVal * 2;
+            float bstep = blu / maxVal * 2;
 
-            if (bstep == 2)
+            if (rstep == 2)
             {
-                bstep = 1.999f;
+                rstep = 1.999f;
             }
             if (gstep == 2)
             {
                 gstep = 1.999f;
             }
-            if (rstep == 2)
+            if (bstep == 2)
             {
-                rstep = 1.999f;
+                bstep = 1.999f;
             }
 
-            Bitmap bites = GammaColorTool.Properties.Resources.colorSquare;
-            Bitmap bitmap1 = bites;
-            Bitmap bitty101 = new Bitmap(bitmap1.Width, bitmap1.Height);
-            Graphics gr1 = Graphics.FromImage(bitty101);
+            Bitmap colorSquare = GammaColorTool.Properties.Resources.colorSquare;
+            Bitmap tintedSquare = new Bitmap(colorSquare.Width, colorSquare.Height);
+            Graphics gr1 = Graphics.FromImage(tintedSquare);
             System.Drawing.Imaging.ColorMatrix cMatrix2 = new System.Drawing.Imaging.ColorMatrix();
 
-            cMatrix2.Matrix00 = bstep; //color gamma 'R' value
+            cMatrix2.Matrix00 = rstep; //color gamma 'R' value
             cMatrix2.Matrix11 = gstep; //color gamma 'G' value
-            cMatrix2.Matrix22 = rstep; //color gamma 'B' value
+            cMatrix2.Matrix22 = bstep; //color gamma 'B' value
             cMatrix2.Matrix33 = 1.0f; //alpha value
             cMatrix2.Matrix44 = 1.0f;
 
             System.Drawing.Imaging.ImageAttributes attributes1 = new System.Drawing.Imaging.ImageAttributes();
             attributes1.SetColorMatrix(cMatrix2);
-            gr1.DrawImage(bitmap1, new Rectangle(0, 0, bitmap1.Width, bitmap1.Height), 0, 0, bitmap1.Width, bitmap1.Height, GraphicsUnit.Pixel, attributes1);
+            gr1.DrawImage(colorSquare, new Rectangle(0, 0, colorSquare.Width, colorSquare.Height), 0, 0, colorSquare.Width, colorSquare.Height, GraphicsUnit.Pixel, attributes1);
             gr1.Dispose();
             attributes1.Dispose();
-            bites.Dispose();
+            colorSquare.Dispose();
 
 
             try
             {
                 Image oldImage = pic.Image;
-                pic.Image = bitty101;
+                pic.Image = tintedSquare;
                 if (oldImage != null)
                 {
                     oldImage.Dispose();
@@ -759,7 +758,7 @@ namespace GammaColorTool
                 //nothing
             }
 
-            return bitty101;
+            return tintedSquare;
         }
         public void readPaletteBoxTextFile()
         {
