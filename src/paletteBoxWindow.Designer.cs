@@ -156,7 +156,7 @@ namespace GammaColorTool
             this.refreshWhileSamplingToolStripMenuItem.Size = new System.Drawing.Size(217, 22);
             this.refreshWhileSamplingToolStripMenuItem.Text = "Refresh While Sampling";
             this.refreshWhileSamplingToolStripMenuItem.ToolTipText = "Updates all color swatches from gamma \r\nand color scheme window while sampling";
-            this.refreshWhileSamplingToolStripMenuItem.Click += new System.EventHandler(this.updateWhileSamplingToolStripMenuItem_Click);
+            this.refreshWhileSamplingToolStripMenuItem.Click += new System.EventHandler(this.refreshWhileSamplingToolStripMenuItem_Click);
             // 
             // updatePaletteWithSampleColorsToolStripMenuItem
             // 
@@ -210,7 +210,7 @@ namespace GammaColorTool
             this.pictureBox9.Size = new System.Drawing.Size(100, 100);
             this.pictureBox9.TabIndex = 9;
             this.pictureBox9.TabStop = false;
-            this.pictureBox9.DoubleClick += new System.EventHandler(this.pictureBox9_Click);
+            this.pictureBox9.DoubleClick += new System.EventHandler(this.pictureBox9_DoubleClick);
             this.pictureBox9.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
             this.pictureBox9.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox9_MouseMove);
             this.pictureBox9.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
@@ -226,7 +226,7 @@ namespace GammaColorTool
             this.pictureBox8.Size = new System.Drawing.Size(100, 100);
             this.pictureBox8.TabIndex = 8;
             this.pictureBox8.TabStop = false;
-            this.pictureBox8.DoubleClick += new System.EventHandler(this.pictureBox8_Click);
+            this.pictureBox8.DoubleClick += new System.EventHandler(this.pictureBox8_DoubleClick);
             this.pictureBox8.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
             this.pictureBox8.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox8_MouseMove);
             this.pictureBox8.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
@@ -242,7 +242,7 @@ namespace GammaColorTool
             this.pictureBox7.Size = new System.Drawing.Size(100, 100);
             this.pictureBox7.TabIndex = 7;
             this.pictureBox7.TabStop = false;
-            this.pictureBox7.DoubleClick += new System.EventHandler(this.pictureBox7_Click);
+            this.pictureBox7.DoubleClick += new System.EventHandler(this.pictureBox7_DoubleClick);
             this.pictureBox7.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
             this.pictureBox7.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox7_MouseMove);
             this.pictureBox7.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
@@ -258,7 +258,7 @@ namespace GammaColorTool
             this.pictureBox6.Size = new System.Drawing.Size(100, 100);
             this.pictureBox6.TabIndex = 6;
             this.pictureBox6.TabStop = false;
-            this.pictureBox6.DoubleClick += new System.EventHandler(this.pictureBox6_Click);
+            this.pictureBox6.DoubleClick += new System.EventHandler(this.pictureBox6_DoubleClick);
             this.pictureBox6.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
             this.pictureBox6.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox6_MouseMove);
             this.pictureBox6.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
@@ -274,7 +274,7 @@ namespace GammaColorTool
             this.pictureBox5.Size = new System.Drawing.Size(100, 100);
             this.pictureBox5.TabIndex = 5;
             this.pictureBox5.TabStop = false;
-            this.pictureBox5.DoubleClick += new System.EventHandler(this.pictureBox5_Click);
+            this.pictureBox5.DoubleClick += new System.EventHandler(this.pictureBox5_DoubleClick);
             this.pictureBox5.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
             this.pictureBox5.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox5_MouseMove);
             this.pictureBox5.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
@@ -290,7 +290,7 @@ namespace GammaColorTool
             this.pictureBox4.Size = new System.Drawing.Size(100, 100);
             this.pictureBox4.TabIndex = 4;
             this.pictureBox4.TabStop = false;
-            this.pictureBox4.DoubleClick += new System.EventHandler(this.pictureBox4_Click);
+            this.pictureBox4.DoubleClick += new System.EventHandler(this.pictureBox4_DoubleClick);
             this.pictureBox4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
             this.pictureBox4.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox4_MouseMove);
             this.pictureBox4.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
@@ -306,7 +306,7 @@ namespace GammaColorTool
             this.pictureBox3.Size = new System.Drawing.Size(100, 100);
             this.pictureBox3.TabIndex = 3;
             this.pictureBox3.TabStop = false;
-            this.pictureBox3.DoubleClick += new System.EventHandler(this.pictureBox3_Click);
+            this.pictureBox3.DoubleClick += new System.EventHandler(this.pictureBox3_DoubleClick);
             this.pictureBox3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
             this.pictureBox3.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox3_MouseMove);
             this.pictureBox3.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
@@ -322,7 +322,7 @@ namespace GammaColorTool
             this.pictureBox2.Size = new System.Drawing.Size(100, 100);
             this.pictureBox2.TabIndex = 2;
             this.pictureBox2.TabStop = false;
-            this.pictureBox2.DoubleClick += new System.EventHandler(this.pictureBox2_Click);
+            this.pictureBox2.DoubleClick += new System.EventHandler(this.pictureBox2_DoubleClick);
             this.pictureBox2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
             this.pictureBox2.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox2_MouseMove);
             this.pictureBox2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
@@ -338,8 +338,8 @@ namespace GammaColorTool
             this.pictureBox1.Size = new System.Drawing.Size(100, 100);
             this.pictureBox1.TabIndex = 1;
             this.pictureBox1.TabStop = false;
-            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click_1);
-            this.pictureBox1.DoubleClick += new System.EventHandler(this.pictureBox1_Click);
+            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.pictureBox1.DoubleClick += new System.EventHandler(this.pictureBox1_DoubleClick);
             this.pictureBox1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
             this.pictureBox1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseMove);
             this.pictureBox1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
@@ -465,7 +465,7 @@ namespace GammaColorTool
             this.satBar1.TabIndex = 1;
             this.satBar1.TickStyle = System.Windows.Forms.TickStyle.None;
             this.satBar1.Value = 100;
-            this.satBar1.Scroll += new System.EventHandler(this.trackBar1_Scroll);
+            this.satBar1.Scroll += new System.EventHandler(this.satBar1_Scroll);
             // 
             // valNum
             // 
@@ -1172,7 +1172,7 @@ namespace GammaColorTool
             Console.WriteLine("reset button pressed");
         }
         public static bool refreshPBonSampling = false;
-        private void updateWhileSamplingToolStripMenuItem_Click(object sender, EventArgs e)
+        private void refreshWhileSamplingToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (refreshWhileSamplingToolStripMenuItem.Checked)
                 refreshPBonSampling = true;
@@ -1188,7 +1188,7 @@ namespace GammaColorTool
             box.Show();
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void pictureBox1_DoubleClick(object sender, EventArgs e)
         {
 
             printColors("picBox1_click(before)");
@@ -1203,7 +1203,7 @@ namespace GammaColorTool
             printColors("picBox1_click(after)");
         }
 
-        private void pictureBox2_Click(object sender, EventArgs e)
+        private void pictureBox2_DoubleClick(object sender, EventArgs e)
         {
             printColors("picBox2_click(before)");
 
@@ -1220,45 +1220,45 @@ namespace GammaColorTool
             printColors("picBox2_click(after)");
         }
 
-        private void pictureBox3_Click(object sender, EventArgs e)
+        private void pictureBox3_DoubleClick(object sender, EventArgs e)
         {
 
             updateColorDialogue(color3, pictureBox3);
             color3 = Color.FromArgb(255, colorDialog1.Color.R, colorDialog1.Color.G, colorDialog1.Color.B);
-            printColors("pictureBox3_Click(after)");
+            printColors("pictureBox3_DoubleClick(after)");
         }
 
-        private void pictureBox4_Click(object sender, EventArgs e)
+        private void pictureBox4_DoubleClick(object sender, EventArgs e)
         {
             updateColorDialogue(color4, pictureBox4);
             color4 = Color.FromArgb(255, colorDialog1.Color.R, colorDialog1.Color.G, colorDialog1.Color.B);
         }
 
-        private void pictureBox5_Click(object sender, EventArgs e)
+        private void pictureBox5_DoubleClick(object sender, EventArgs e)
         {
             updateColorDialogue(color5, pictureBox5);
             color5 = Color.FromArgb(255, colorDialog1.Color.R, colorDialog1.Color.G, colorDialog1.Color.B);
         }
 
-        private void pictureBox6_Click(object sender, EventArgs e)
+        private void pictureBox6_DoubleClick(object sender, EventArgs e)
         {
             updateColorDialogue(color6, pictureBox6);
             color6 = Color.FromArgb(255, colorDialog1.Color.R, colorDialog1.Color.G, colorDialog1.Color.B);
         }
 
-        private void pictureBox7_Click(object sender, EventArgs e)
+        private void pictureBox7_DoubleClick(object sender, EventArgs e)
         {
             updateColorDialogue(color7, pictureBox7);
             color7 = Color.FromArgb(255, colorDialog1.Color.R, colorDialog1.Color.G, colorDialog1.Color.B);
         }
 
-        private void pictureBox8_Click(object sender, EventArgs e)
+        private void pictureBox8_DoubleClick(object sender, EventArgs e)
         {
             updateColorDialogue(color8, pictureBox8);
             color8 = Color.FromArgb(255, colorDialog1.Color.R, colorDialog1.Color.G, colorDialog1.Color.B);
         }
 
-        private void pictureBox9_Click(object sender, EventArgs e)
+        private void pictureBox9_DoubleClick(object sender, EventArgs e)
         {
             updateColorDialogue(color9, pictureBox9);
             color9 = Color.FromArgb(255, colorDialog1.Color.R, colorDialog1.Color.G, colorDialog1.Color.B);
@@ -1300,7 +1300,7 @@ namespace GammaColorTool
             Console.WriteLine("previousHue = " + previousHue + "currentHue = " + currentHue);
         }
 
-        private void trackBar1_Scroll(object sender, EventArgs e)
+        private void satBar1_Scroll(object sender, EventArgs e)
         {
  
             satNum.Text = System.Convert.ToString(decimal.Divide(System.Convert.ToDecimal(satBar1.Value), 100));
@@ -1311,7 +1311,7 @@ namespace GammaColorTool
             valNum.Text = System.Convert.ToString(decimal.Divide(System.Convert.ToDecimal(valBar1.Value), 100));
         }
 
-        private void pictureBox1_Click_1(object sender, EventArgs e)
+        private void pictureBox1_Click(object sender, EventArgs e)
         {
 
 
