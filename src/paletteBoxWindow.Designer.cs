@@ -72,10 +72,10 @@ namespace GammaColorTool
             this.hueLabelS = new System.Windows.Forms.Label();
             this.hueNum = new System.Windows.Forms.Label();
             this.satNum = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
+            this.satLabel = new System.Windows.Forms.Label();
             this.satBar1 = new System.Windows.Forms.TrackBar();
             this.valNum = new System.Windows.Forms.Label();
-            this.label6 = new System.Windows.Forms.Label();
+            this.valLabel = new System.Windows.Forms.Label();
             this.valBar1 = new System.Windows.Forms.TrackBar();
             this.menuStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox9)).BeginInit();
@@ -445,16 +445,16 @@ namespace GammaColorTool
             this.satNum.Text = "1";
             this.satNum.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // label2
+            // satLabel
             // 
-            this.label2.AutoSize = true;
-            this.label2.ForeColor = System.Drawing.Color.WhiteSmoke;
-            this.label2.Location = new System.Drawing.Point(20, 395);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(23, 13);
-            this.label2.TabIndex = 364;
-            this.label2.Text = "Sat";
-            this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.satLabel.AutoSize = true;
+            this.satLabel.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.satLabel.Location = new System.Drawing.Point(20, 395);
+            this.satLabel.Name = "satLabel";
+            this.satLabel.Size = new System.Drawing.Size(23, 13);
+            this.satLabel.TabIndex = 364;
+            this.satLabel.Text = "Sat";
+            this.satLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // satBar1
             // 
@@ -478,16 +478,16 @@ namespace GammaColorTool
             this.valNum.Text = "1";
             this.valNum.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // label6
+            // valLabel
             // 
-            this.label6.AutoSize = true;
-            this.label6.ForeColor = System.Drawing.Color.WhiteSmoke;
-            this.label6.Location = new System.Drawing.Point(20, 417);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(22, 13);
-            this.label6.TabIndex = 367;
-            this.label6.Text = "Val";
-            this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.valLabel.AutoSize = true;
+            this.valLabel.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.valLabel.Location = new System.Drawing.Point(20, 417);
+            this.valLabel.Name = "valLabel";
+            this.valLabel.Size = new System.Drawing.Size(22, 13);
+            this.valLabel.TabIndex = 367;
+            this.valLabel.Text = "Val";
+            this.valLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // valBar1
             // 
@@ -507,10 +507,10 @@ namespace GammaColorTool
             this.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
             this.ClientSize = new System.Drawing.Size(363, 445);
             this.Controls.Add(this.valNum);
-            this.Controls.Add(this.label6);
+            this.Controls.Add(this.valLabel);
             this.Controls.Add(this.valBar1);
             this.Controls.Add(this.satNum);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.satLabel);
             this.Controls.Add(this.satBar1);
             this.Controls.Add(this.hueNum);
             this.Controls.Add(this.hueLabelS);
@@ -593,10 +593,10 @@ namespace GammaColorTool
         private Label hueLabelS;
         private Label hueNum;
         private Label satNum;
-        private Label label2;
+        private Label satLabel;
         private TrackBar satBar1;
         private Label valNum;
-        private Label label6;
+        private Label valLabel;
         private TrackBar valBar1;
 
         Bitmap square = GammaColorTool.Properties.Resources.colorSquare;
@@ -656,20 +656,20 @@ namespace GammaColorTool
 
 
         }
-        public void colorSample(PictureBox pikk)
+        public void colorSample(PictureBox picBox)
         {
             if (checkBoxDragSample.Checked)
             {
                 activeLabel.Text = "active";
                 booleanLabel.Text = "true";
-                colorSampleReplace(pikk);
+                colorSampleReplace(picBox);
             }
 
             if (!checkBoxDragSample.Checked) // not checked
             {
                 activeLabel.Text = "inactive";
                 booleanLabel.Text = "false";
-                pikk.BackColor = Color.FromArgb(255, 0, 0, 0);
+                picBox.BackColor = Color.FromArgb(255, 0, 0, 0);
 
             }
         }
@@ -687,10 +687,10 @@ namespace GammaColorTool
             }
             return clr;
         }
-        private void colorSampleReplace(PictureBox picky)
+        private void colorSampleReplace(PictureBox picBox)
         {
             getPixelColor();
-            colorReplaceWith3(clr.R, clr.G, clr.B, 255, picky);
+            colorReplaceWith3(clr.R, clr.G, clr.B, 255, picBox);
 
         }
 
