@@ -904,8 +904,7 @@ namespace GammaColorTool
             colorDialog1.Color = Color.FromArgb(255, sampleColor.R, sampleColor.G, sampleColor.B);
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
-                Color color = colorDialog1.Color;
-                colorReplaceWith3(color.R, colorDialog1.Color.G, colorDialog1.Color.B, 255, picBox);
+                colorReplaceWith3(colorDialog1.Color.R, colorDialog1.Color.G, colorDialog1.Color.B, 255, picBox);
                 sampleColor = Color.FromArgb(255, colorDialog1.Color.R, colorDialog1.Color.G, colorDialog1.Color.B);
 
                 Console.WriteLine("sampleColor(updateColorDialogue() = " + sampleColor);
@@ -1196,8 +1195,7 @@ namespace GammaColorTool
             Console.WriteLine("DIAG COLOR on first picture click = " + color1);
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
-                Color color = colorDialog1.Color;
-                colorReplaceWith3(color.R, colorDialog1.Color.G, colorDialog1.Color.B, 255, pictureBox1);
+                colorReplaceWith3(colorDialog1.Color.R, colorDialog1.Color.G, colorDialog1.Color.B, 255, pictureBox1);
                 color1 = Color.FromArgb(255, colorDialog1.Color.R, colorDialog1.Color.G, colorDialog1.Color.B);
             }
             printColors("picBox1_click(after)");
@@ -1213,8 +1211,7 @@ namespace GammaColorTool
             Console.WriteLine("DIAG COLOR on first picture click = " + color2);
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
-                Color color = colorDialog1.Color;
-                colorReplaceWith3(color.R, colorDialog1.Color.G, colorDialog1.Color.B, 255, pictureBox2);
+                colorReplaceWith3(colorDialog1.Color.R, colorDialog1.Color.G, colorDialog1.Color.B, 255, pictureBox2);
                 color2 = Color.FromArgb(255, colorDialog1.Color.R, colorDialog1.Color.G, colorDialog1.Color.B);
             }
             printColors("picBox2_click(after)");
@@ -1292,7 +1289,7 @@ namespace GammaColorTool
 
             hueNum.Text = System.Convert.ToString(hueBar1.Value);
             GammColorTool.h = hueBar1.Value;
-            GammColorTool.ColorFromHSV(Convert.ToDouble(hueBar1.Value), GammColorTool.s, GammColorTool.v);
+            GammColorTool.ColorFromHSV(hueBar1.Value, GammColorTool.s, GammColorTool.v);
             hueBar1.Value = hueBar1.Value + 1;
 
             double currentHue = hueBar1.Value;
@@ -1303,12 +1300,12 @@ namespace GammaColorTool
         private void satBar1_Scroll(object sender, EventArgs e)
         {
  
-            satNum.Text = System.Convert.ToString(decimal.Divide(System.Convert.ToDecimal(satBar1.Value), 100));
+            satNum.Text = System.Convert.ToString(decimal.Divide(satBar1.Value, 100));
         }
 
         private void valBar1_Scroll(object sender, EventArgs e)
         {
-            valNum.Text = System.Convert.ToString(decimal.Divide(System.Convert.ToDecimal(valBar1.Value), 100));
+            valNum.Text = System.Convert.ToString(decimal.Divide(valBar1.Value, 100));
         }
 
         private void pictureBox1_Click(object sender, EventArgs e)
